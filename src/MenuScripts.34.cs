@@ -1,0 +1,341 @@
+using UnityEngine;
+
+public partial class MenuScripts : MonoBehaviour {
+	/// <summary>
+	/// Selects level 98 by writing all hundred "LevelNHasBeenChoosen" keys, so that afterwards
+	/// exactly one of them holds 1. Whatever reads these keys can then look for the single set flag
+	/// without caring what was chosen before. The key spelling, including "Choosen", has to match
+	/// the reader exactly, since a misspelt key is simply a different PlayerPrefs entry.
+	/// </summary>
+	public virtual void ChooseLevel98 () {
+		// Every key is written with 0 rather than deleted, so each one exists with a defined value
+		// after any selection. A reader that tests for 1 sees a clean state even if a previous
+		// session left another level set.
+		PlayerPrefs.SetInt("Level1HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level2HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level3HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level4HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level5HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level6HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level7HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level8HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level9HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level10HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level11HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level12HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level13HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level14HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level15HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level16HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level17HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level18HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level19HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level20HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level21HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level22HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level23HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level24HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level25HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level26HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level27HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level28HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level29HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level30HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level31HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level32HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level33HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level34HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level35HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level36HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level37HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level38HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level39HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level40HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level41HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level42HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level43HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level44HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level45HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level46HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level47HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level48HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level49HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level50HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level51HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level52HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level53HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level54HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level55HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level56HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level57HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level58HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level59HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level60HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level61HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level62HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level63HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level64HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level65HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level66HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level67HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level68HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level69HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level70HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level71HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level72HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level73HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level74HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level75HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level76HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level77HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level78HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level79HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level80HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level81HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level82HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level83HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level84HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level85HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level86HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level87HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level88HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level89HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level90HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level91HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level92HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level93HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level94HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level95HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level96HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level97HasBeenChoosen", 0);
+		// The only key set to 1 in this method. Any new "ChooseLevelN" method has to follow the
+		// same shape: all hundred keys written, with the 1 placed on its own index. If one key is
+		// skipped, a stale 1 from an earlier choice can survive next to the new one.
+		PlayerPrefs.SetInt("Level98HasBeenChoosen", 1);
+		PlayerPrefs.SetInt("Level99HasBeenChoosen", 0);
+		// Level 100 is the upper bound of the scheme. Adding a 101st level means adding its key to
+		// every selection method, or it would keep whatever value it last had.
+		PlayerPrefs.SetInt("Level100HasBeenChoosen", 0);
+	}
+	
+	/// <summary>
+	/// Same pattern as the level 98 selection, with the 1 moved to level 99. The writes only reach
+	/// PlayerPrefs in memory; this method does not call PlayerPrefs.Save, so they are persisted
+	/// whenever Unity next saves the preferences.
+	/// </summary>
+	public virtual void ChooseLevel99 () {
+		PlayerPrefs.SetInt("Level1HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level2HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level3HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level4HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level5HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level6HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level7HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level8HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level9HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level10HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level11HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level12HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level13HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level14HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level15HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level16HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level17HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level18HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level19HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level20HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level21HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level22HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level23HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level24HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level25HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level26HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level27HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level28HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level29HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level30HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level31HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level32HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level33HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level34HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level35HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level36HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level37HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level38HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level39HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level40HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level41HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level42HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level43HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level44HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level45HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level46HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level47HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level48HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level49HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level50HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level51HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level52HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level53HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level54HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level55HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level56HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level57HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level58HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level59HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level60HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level61HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level62HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level63HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level64HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level65HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level66HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level67HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level68HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level69HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level70HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level71HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level72HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level73HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level74HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level75HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level76HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level77HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level78HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level79HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level80HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level81HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level82HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level83HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level84HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level85HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level86HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level87HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level88HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level89HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level90HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level91HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level92HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level93HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level94HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level95HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level96HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level97HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level98HasBeenChoosen", 0);
+		// This is the one line that differs from the neighbouring selection methods. When editing,
+		// check that the 1 sits on the key whose number matches the method name.
+		PlayerPrefs.SetInt("Level99HasBeenChoosen", 1);
+		PlayerPrefs.SetInt("Level100HasBeenChoosen", 0);
+	}
+	
+	/// <summary>
+	/// Selects the last level. Like the other two, it writes every key in a fixed order from 1 to
+	/// 100, and none of these writes reads any existing value, so calling it again gives the same
+	/// result.
+	/// </summary>
+	public virtual void ChooseLevel100 () {
+		PlayerPrefs.SetInt("Level1HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level2HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level3HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level4HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level5HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level6HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level7HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level8HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level9HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level10HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level11HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level12HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level13HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level14HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level15HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level16HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level17HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level18HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level19HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level20HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level21HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level22HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level23HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level24HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level25HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level26HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level27HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level28HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level29HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level30HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level31HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level32HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level33HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level34HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level35HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level36HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level37HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level38HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level39HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level40HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level41HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level42HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level43HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level44HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level45HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level46HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level47HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level48HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level49HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level50HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level51HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level52HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level53HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level54HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level55HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level56HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level57HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level58HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level59HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level60HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level61HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level62HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level63HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level64HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level65HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level66HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level67HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level68HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level69HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level70HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level71HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level72HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level73HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level74HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level75HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level76HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level77HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level78HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level79HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level80HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level81HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level82HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level83HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level84HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level85HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level86HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level87HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level88HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level89HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level90HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level91HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level92HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level93HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level94HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level95HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level96HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level97HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level98HasBeenChoosen", 0);
+		PlayerPrefs.SetInt("Level99HasBeenChoosen", 0);
+		// Setting the flag last does not matter for correctness, since no code here reads the keys
+		// in between. What keeps the state consistent is that all hundred writes happen in one
+		// call.
+		PlayerPrefs.SetInt("Level100HasBeenChoosen", 1);
+	}
+}
