@@ -1,5 +1,4 @@
 using UnityEngine;
-[System.Serializable]
 public partial class MenuScripts : MonoBehaviour {
     /// <summary>
     /// Marks level 50 as the chosen one. Every key from Level1 to Level100 is written on each call.

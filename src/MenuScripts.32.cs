@@ -1,4 +1,3 @@
-[System.Serializable]
 public partial class MenuScripts : UnityEngine.MonoBehaviour {
     /// <summary>
     /// The three ChooseLevel methods share one rule. After a call, the flags for levels 1 to 100
