@@ -1,7 +1,9 @@
 // What Unity's scene files would hold: the objects of each scene, their components and the fields
 // that the inspector would fill. Art is a blank placeholder.
 using System.Collections.Generic;
+using System.Linq;
 using UnityEngine;
+using UnityEngine.UI;
 
 public static class Scenes
 {
@@ -17,6 +19,37 @@ public static class Scenes
             case "Splash":
                 Make("SplashScreen").AddComponent<SplashScreen>();
                 break;
+            case "Menu":
+                var menu = Make("ScriptsMenu", "ScriptsMenu").AddComponent<MenuScripts>();
+                Fill(menu, true, "CheckMarkMUSIC", "CheckMarkSound");
+                menu.Music = Make("Music");
+                menu.Music.AddComponent<Toggle>();
+                Toggles[menu.Music] = (menu.gameObject, "TurnOffMusicOnly");
+                menu.GunSound = Make("GunSound");
+                menu.GunSound.AddComponent<Toggle>();
+                Toggles[menu.GunSound] = (menu.gameObject, "TurnOffSOUNDOnly");
+                Make("BGMUSIC", "BGMUSIC").AddComponent<AudioSource>().volume = 0.471f;
+                var levelSelect = Make("LevelSelect").AddComponent<LevelSelect>();
+                levelSelect.LevelSelectPanel = Make("LevelSelectPanel", active: false);
+                Fill(levelSelect, true, Numbered("LockedButton", 1, 36).Concat(Numbered("PlayButton", 2, 36)).ToArray());
+                break;
+        }
+    }
+
+    static IEnumerable<string> Numbered(string name, int first, int last) =>
+        Enumerable.Range(first, last - first + 1).Select(number => name + number);
+
+    /// <summary>
+    /// Fills each named field of the component, as the inspector would, with a new object of that
+    /// name, or, where the field holds a component, with that component on a new object of that name.
+    /// </summary>
+    static void Fill(Component component, bool active, params string[] fields)
+    {
+        foreach (var field in fields)
+        {
+            var info = component.GetType().GetField(field);
+            var made = Make(field, active: active);
+            info.SetValue(component, info.FieldType == typeof(GameObject) ? made : made.AddComponent(info.FieldType));
         }
     }
 

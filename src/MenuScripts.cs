@@ -187,20 +187,20 @@ public partial class MenuScripts : MonoBehaviour
     public virtual void TurnOffMusicOnly()
     {
         var p = true;
-        // Toggle on stores 1 and sets volume 0 here; Update then applies the branch for 1 on the
+        // Toggle on stores 1 and sets volume 0.471 here; Update then applies the branch for 1 on the
         // following frames.
         if (((Toggle)(Music.GetComponent(typeof(Toggle)))).isOn == p)
         {
-            BGMUSIC.GetComponent<AudioSource>().volume = 0;
+            BGMUSIC.GetComponent<AudioSource>().volume = 0.471f;
             PlayerPrefs.SetInt("OnlyGunSound", 1);
             print("MusicOn");
         }
         // The two checks are exact opposites, so exactly one branch runs per call.
         if (true != ((Toggle)(Music.GetComponent(typeof(Toggle)))).isOn)
         {
-            // Toggle off stores 2 and sets volume 0.471 here; Update then applies the branch for 2
+            // Toggle off stores 2 and sets volume 0 here; Update then applies the branch for 2
             // on the following frames.
-            BGMUSIC.GetComponent<AudioSource>().volume = 0.471f;
+            BGMUSIC.GetComponent<AudioSource>().volume = 0;
             PlayerPrefs.SetInt("OnlyGunSound", 2);
             print("MusicOff");
         }

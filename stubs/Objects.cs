@@ -70,9 +70,12 @@ namespace UnityEngine
             if (value) Engine.Awaken(this);
         }
 
-        public T AddComponent<T>() where T : Component, new()
+        public T AddComponent<T>() where T : Component, new() => (T)AddComponent(typeof(T));
+
+        public Component AddComponent(Type type)
         {
-            var component = new T { gameObject = this };
+            var component = (Component)Activator.CreateInstance(type);
+            component.gameObject = this;
             components.Add(component);
             Engine.Awaken(this);
             return component;
