@@ -33,6 +33,13 @@ public static class Scenes
                 levelSelect.LevelSelectPanel = Make("LevelSelectPanel", active: false);
                 Fill(levelSelect, true, Numbered("LockedButton", 1, 36).Concat(Numbered("PlayButton", 2, 36)).ToArray());
                 break;
+            case "ShopScreen":
+                var shop = Make("ShopEngine").AddComponent<ShopEngine>();
+                Fill(shop, true, "CashAmount", "AmountMoneyBuyPanel", "BuyButtonGun1", "BuyButtonGun2", "BuyButtonGun3",
+                    "Equipped1", "Equipped2", "Equipped3", "Equipped4FREE");
+                Fill(shop, false, "SelectButtonGun1", "SelectButtonGun2", "SelectButtonGun3", "NoMoney", "AreYouSure");
+                Make("CheckWhiceLevel").AddComponent<CheckWhiceLevel>();
+                break;
         }
     }
 

@@ -323,10 +323,8 @@ public class CheckWhiceLevel : MonoBehaviour {
 		if(PlayerPrefs.GetInt("Level99HasBeenChoosen")==1)
 			Application.LoadLevel("Level99");
 
-		// The key number here and the scene name do not follow the LevelN pattern used by the
-		// other blocks. Read both strings before changing this pair.
 		if(PlayerPrefs.GetInt("Level100HasBeenChoosen")==1)
-			Application.LoadLevel("Level20");
+			Application.LoadLevel("Level100");
 	}
 
 
