@@ -40,7 +40,48 @@ public static class Scenes
                 Fill(shop, false, "SelectButtonGun1", "SelectButtonGun2", "SelectButtonGun3", "NoMoney", "AreYouSure");
                 Make("CheckWhiceLevel").AddComponent<CheckWhiceLevel>();
                 break;
+            default:
+                if (index >= 2 && index <= 102) BuildGame();
+                break;
         }
+    }
+
+    /// <summary>Where the player stands once the round starts; the camera looks from there along +z.</summary>
+    public static readonly Vector3 PlayerPlace = new Vector3(-3.15f, 0.92f, 23);
+
+    /// <summary>MainGame and Level1 to Level100 share one layout.</summary>
+    static void BuildGame()
+    {
+        var self = Make("Scripts", "Scripts");
+        var scripts = self.AddComponent<Scripts>();
+        self.AddComponent<AudioSource>();
+        self.AddComponent<Ads>();
+        scripts.SelfObject = self;
+        Fill(scripts, true, "Gun", "GunPositionNumber2", "GunPositionNumber3", "GunPositionNumber4", "AimINButton", "MainGun",
+            "Gun3WeaponANotAim", "Gun4WeaponNotAim", "TopKillsPanel", "KillsPanel", "Camrea", "CashAmount", "KillPerGame",
+            "TopKills", "KillPerGameGAMEOVER", "TopKillsGAMEOVER", "FirstSpawn", "SecondSpawn", "NormalStaySpawn");
+        Fill(scripts, false, "AimOUTButton", "ScopeIn", "GameOver", "FirstRegularFreeGun", "Weapon2BuyGun", "Weapon3BuyGun",
+            "Weapon4BuyGun", "Gun3WeaponAiming", "Gun4WeaponAiming");
+        var muzzles = new[] { scripts.Gun, scripts.GunPositionNumber2, scripts.GunPositionNumber3, scripts.GunPositionNumber4 };
+        for (var i = 0; i < muzzles.Length; i++)
+            muzzles[i].transform.position = new Vector3(PlayerPlace.x + 0.1f * i, PlayerPlace.y, PlayerPlace.z + 0.5f);
+        foreach (var clip in typeof(Scripts).GetFields().Where(f => f.FieldType == typeof(AudioClip)))
+            clip.SetValue(scripts, new AudioClip { name = clip.Name });
+        scripts.playerCollider = Make("playerCollider");
+        scripts.playerCollider.AddComponent<Collider>();
+        scripts.bullet = Engine.Prefab(Make("bullet", "Bullet"));
+        scripts.AmmoBoxPrefab = Engine.Prefab(Make("AmmoBoxPrefab", "AmmoBox"));
+        scripts.AmmoBoxPrefab.AddComponent<AmmoBoxScript>();
+        scripts.AmmoBoxPrefab.AddComponent<Collider>();
+        var player = Make("Player");
+        player.AddComponent<Collider>();
+        Make("BulletText").AddComponent<Text>();
+        var camera = Make("MainCamera", "MainCamera");
+        camera.AddComponent<Camera>().fieldOfView = 70;
+        camera.AddComponent<test>();
+        camera.transform.position = PlayerPlace;
+        // Start moves the equipped gun's player to z 23, the camera's place.
+        foreach (var placed in new[] { scripts.playerCollider, player }) placed.transform.position = new Vector3(PlayerPlace.x, PlayerPlace.y, 0);
     }
 
     static IEnumerable<string> Numbered(string name, int first, int last) =>

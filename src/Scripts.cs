@@ -437,24 +437,15 @@ public class Scripts : UnityEngine.MonoBehaviour
     {
         if (UnityEngine.PlayerPrefs.GetInt("FreeGunRegular") == 1)
         {
-            // The free gun spends the round before the sound check, so the last round fires
-            // silently. With BulletsAmount 1: it drops to 0, the bullet spawns, the shot sound is
-            // skipped and the no-ammo sound plays in the same call.
-            if (BulletsAmount > 0)
-            {
-                BulletsAmount--;
-                UnityEngine.Object.Instantiate(bullet, Gun.transform.position, Gun.transform.rotation);
-
-
-            }
+            // Every weapon picks the sound before spending the round. With BulletsAmount 1 the
+            // shot sound plays, then the count drops to 0 and the bullet spawns. The no-ammo sound
+            // waits for the next press.
             if (BulletsAmount > 0)
                 if (UnityEngine.PlayerPrefs.GetInt("WithoutGunSound") == 0)
                     GetComponent<UnityEngine.AudioSource>().PlayOneShot(Shoot);
 
             if (UnityEngine.PlayerPrefs.GetInt("WithoutGunSound") == 0)
             {
-                // This is reached after the decrement above, so it also fires on the shot that
-                // used the last round, not only on a dry trigger pull.
                 if (BulletsAmount == 0)
                 {
                     UnityEngine.MonoBehaviour.print("noAmmo");
@@ -465,6 +456,13 @@ public class Scripts : UnityEngine.MonoBehaviour
                 }
             }
 
+            if (BulletsAmount > 0)
+            {
+                BulletsAmount--;
+                UnityEngine.Object.Instantiate(bullet, Gun.transform.position, Gun.transform.rotation);
+
+
+            }
 
             if (BulletsAmount == 0)
             {
@@ -478,9 +476,7 @@ public class Scripts : UnityEngine.MonoBehaviour
 
         if (UnityEngine.PlayerPrefs.GetInt("GunNumber1") == 1)
         {
-            // The other weapons pick the sound before spending the round. With BulletsAmount 1 the
-            // weapon sound plays, then the count drops to 0 and the bullet spawns. The no-ammo
-            // sound waits for the next press.
+            // As with the free gun, the sound is picked before the round is spent.
             if (UnityEngine.PlayerPrefs.GetInt("WithoutGunSound") == 0)
             {
                 if (BulletsAmount > 0)

@@ -87,7 +87,7 @@ namespace UnityEngine
 
     public static class Physics
     {
-        /// <summary>The nearest enabled collider of an active object that the ray passes through.</summary>
+        /// <summary>The nearest enabled collider of an active object that the ray passes into.</summary>
         public static bool Raycast(Ray ray, out RaycastHit hitInfo)
         {
             hitInfo = default;
@@ -121,7 +121,8 @@ namespace UnityEngine
                 near = Math.Max(near, Math.Min(t1, t2));
                 far = Math.Min(far, Math.Max(t1, t2));
             }
-            return near <= far ? near : double.PositiveInfinity;
+            // As in Unity, a ray that starts inside a collider does not hit it.
+            return near > 0 && near <= far ? near : double.PositiveInfinity;
         }
     }
 }
