@@ -82,6 +82,48 @@ public static class Scenes
         camera.transform.position = PlayerPlace;
         // Start moves the equipped gun's player to z 23, the camera's place.
         foreach (var placed in new[] { scripts.playerCollider, player }) placed.transform.position = new Vector3(PlayerPlace.x, PlayerPlace.y, 0);
+        BuildLevel();
+    }
+
+    /// <summary>The level's kill target and labels, the level-complete screen, the spawners and the sprite animation.</summary>
+    static void BuildLevel()
+    {
+        Fill(Make("CheckHowManyKillsCount").AddComponent<CheckHowManyKillsCount>(), true, "CountDownKills");
+        Fill(Make("CheckWhatLevel").AddComponent<CheckWhatLevel>(), true, "LevelText");
+        var levelCompleted = Make("LevelCompleted", active: false);
+        Fill(levelCompleted.AddComponent<SpefichLevelComplted>(), true, "LevelCompltedTEXT");
+        var enemy = Engine.Prefab(Make("Enemy", "Enemy"));
+        var spawnPoints = Enumerable.Range(1, 5).Select(n => Place(Make("Spawn" + n, "Spawn" + n), n, 50)).ToArray();
+        foreach (var point in spawnPoints)
+        {
+            var levelSpawn = point.AddComponent<LevelSpawn>();
+            levelSpawn.Enemy = enemy.transform;
+            levelSpawn.LevelCompleted = levelCompleted;
+        }
+        var manager = Make("SpawnManager").AddComponent<SpawnManager>();
+        manager.spawnPoints = spawnPoints;
+        manager.Enemy = enemy;
+        var system = Make("SpawnSystem").AddComponent<SpawnSystem>();
+        Fill(system, true, Numbered("SpawnPoint", 1, 7).ToArray());
+        foreach (var n in Enumerable.Range(1, 7)) Place(GameObject.Find("SpawnPoint" + n), n, 40);
+        system.EnemeyPrefab = enemy;
+        var first = Make("FirstSpawnPoint").AddComponent<FirstSpawnPoint>();
+        first.SpawnPoint1 = Place(Make("FirstPoint"), 0, 30);
+        first.EnemeyPrefab = enemy;
+        var seconds = Make("SecondsSpawnPoint").AddComponent<SecondsSpawnPoint>();
+        seconds.SpawnPoint2 = Place(Make("SecondsPoint"), 0, 35);
+        seconds.EnemeyPrefab = enemy;
+        var animation = Make("Animation");
+        animation.AddComponent<SpriteRenderer>();
+        var sprites = animation.AddComponent<PlayAnimOnTimeScale>();
+        sprites.newSprites = Numbered("Sprite", 1, 3).Select(name => new Sprite { name = name }).ToArray();
+        sprites.Speed = 0.5f;
+    }
+
+    static GameObject Place(GameObject placed, float x, float z)
+    {
+        placed.transform.position = new Vector3(x, 0, z);
+        return placed;
     }
 
     static IEnumerable<string> Numbered(string name, int first, int last) =>

@@ -41,7 +41,7 @@ public class CheckHowManyKillsCount : MonoBehaviour
     {
         if (Application.loadedLevel == 2)
         {
-            // Most entries follow target = 2 × level + 2, where level = scene index − 2 from scene
+            // Every entry follows target = 2 × level + 2, where level = scene index − 2 from scene
             // 4 on. For example, scene 40 is level 38, which gives 78, and scene 2 is level 1,
             // which gives 4. Keep this table aligned with the one in CheckWhatLevel when adding or
             // moving scenes.
@@ -225,7 +225,7 @@ public class CheckHowManyKillsCount : MonoBehaviour
 
         if (Application.loadedLevel == 39)
         {
-            KillsLeft = 75;
+            KillsLeft = 76;
         }
 
         if (Application.loadedLevel == 40)
@@ -405,7 +405,7 @@ public class CheckHowManyKillsCount : MonoBehaviour
 
         if (Application.loadedLevel == 75)
         {
-            KillsLeft = 147;
+            KillsLeft = 148;
         }
 
         if (Application.loadedLevel == 76)
@@ -430,7 +430,7 @@ public class CheckHowManyKillsCount : MonoBehaviour
 
         if (Application.loadedLevel == 80)
         {
-            KillsLeft = 157;
+            KillsLeft = 158;
         }
 
         if (Application.loadedLevel == 81)
@@ -455,12 +455,12 @@ public class CheckHowManyKillsCount : MonoBehaviour
 
         if (Application.loadedLevel == 85)
         {
-            KillsLeft = 167;
+            KillsLeft = 168;
         }
 
         if (Application.loadedLevel == 86)
         {
-            KillsLeft = 168;
+            KillsLeft = 170;
         }
 
         if (Application.loadedLevel == 87)

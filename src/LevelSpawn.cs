@@ -5,7 +5,8 @@ public class LevelSpawn : MonoBehaviour
 {	
 	
 			/// <summary>
-			/// Prefab or scene object assigned in the inspector; nothing in this class reads it.
+			/// Prefab or scene object assigned in the inspector; SpawnZombie and SpawnZombie1 place
+			/// it at this spawn point.
 			/// </summary>
 			public Transform Enemy;
 	
@@ -53,7 +54,7 @@ public class LevelSpawn : MonoBehaviour
 	/// </summary>
 	public void SpawnZombie1()
 	{
-
+		Instantiate(Enemy, transform.position, transform.rotation);
 	}
 
 	/// <summary>
@@ -120,6 +121,7 @@ public class LevelSpawn : MonoBehaviour
 	/// </summary>
 	public void SpawnZombie()
 	{
+		Instantiate(Enemy, transform.position, transform.rotation);
 	}
 	
 	/// <summary>
@@ -260,178 +262,178 @@ public class LevelSpawn : MonoBehaviour
 		if (Application.loadedLevel == 43 && HowMuchTillGameOver >= 84)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel42", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 43 && HowMuchTillGameOver >= 86)
+		if (Application.loadedLevel == 44 && HowMuchTillGameOver >= 86)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel43", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 44 && HowMuchTillGameOver >= 88)
+		if (Application.loadedLevel == 45 && HowMuchTillGameOver >= 88)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel44", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 45 && HowMuchTillGameOver >= 90)
+		if (Application.loadedLevel == 46 && HowMuchTillGameOver >= 90)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel45", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 46 && HowMuchTillGameOver >= 92)
+		if (Application.loadedLevel == 47 && HowMuchTillGameOver >= 92)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel46", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 47 && HowMuchTillGameOver >= 94)
+		if (Application.loadedLevel == 48 && HowMuchTillGameOver >= 94)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel47", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 48 && HowMuchTillGameOver >= 96)
+		if (Application.loadedLevel == 49 && HowMuchTillGameOver >= 96)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel48", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 49 && HowMuchTillGameOver >= 98)
+		if (Application.loadedLevel == 50 && HowMuchTillGameOver >= 98)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel49", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 50 && HowMuchTillGameOver >= 100)
+		if (Application.loadedLevel == 51 && HowMuchTillGameOver >= 100)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel50", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 51 && HowMuchTillGameOver >= 102)
+		if (Application.loadedLevel == 52 && HowMuchTillGameOver >= 102)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel51", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 52 && HowMuchTillGameOver >= 104)
+		if (Application.loadedLevel == 53 && HowMuchTillGameOver >= 104)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel52", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 53 && HowMuchTillGameOver >= 106)
+		if (Application.loadedLevel == 54 && HowMuchTillGameOver >= 106)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel53", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 54 && HowMuchTillGameOver >= 108)
+		if (Application.loadedLevel == 55 && HowMuchTillGameOver >= 108)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel54", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 55 && HowMuchTillGameOver >= 110)
+		if (Application.loadedLevel == 56 && HowMuchTillGameOver >= 110)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel55", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 56 && HowMuchTillGameOver >= 112)
+		if (Application.loadedLevel == 57 && HowMuchTillGameOver >= 112)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel56", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 57 && HowMuchTillGameOver >= 114)
+		if (Application.loadedLevel == 58 && HowMuchTillGameOver >= 114)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel57", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 58 && HowMuchTillGameOver >= 116)
+		if (Application.loadedLevel == 59 && HowMuchTillGameOver >= 116)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel58", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 59 && HowMuchTillGameOver >= 118)
+		if (Application.loadedLevel == 60 && HowMuchTillGameOver >= 118)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel59", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 60 && HowMuchTillGameOver >= 120)
+		if (Application.loadedLevel == 61 && HowMuchTillGameOver >= 120)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel60", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 61 && HowMuchTillGameOver >= 122)
+		if (Application.loadedLevel == 62 && HowMuchTillGameOver >= 122)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel61", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 62 && HowMuchTillGameOver >= 124)
+		if (Application.loadedLevel == 63 && HowMuchTillGameOver >= 124)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel62", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 63 && HowMuchTillGameOver >= 126)
+		if (Application.loadedLevel == 64 && HowMuchTillGameOver >= 126)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel63", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 64 && HowMuchTillGameOver >= 128)
+		if (Application.loadedLevel == 65 && HowMuchTillGameOver >= 128)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel64", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 65 && HowMuchTillGameOver >= 130)
+		if (Application.loadedLevel == 66 && HowMuchTillGameOver >= 130)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel65", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 66 && HowMuchTillGameOver >= 132)
+		if (Application.loadedLevel == 67 && HowMuchTillGameOver >= 132)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel66", 1);
 			LevelCompleted.SetActive(true);}
 		if (Application.loadedLevel == 68 && HowMuchTillGameOver >= 134)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel67", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 70 && HowMuchTillGameOver >= 136)
+		if (Application.loadedLevel == 69 && HowMuchTillGameOver >= 136)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel68", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 71 && HowMuchTillGameOver >= 138)
+		if (Application.loadedLevel == 70 && HowMuchTillGameOver >= 138)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel69", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 72 && HowMuchTillGameOver >= 140)
+		if (Application.loadedLevel == 71 && HowMuchTillGameOver >= 140)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel70", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 73&& HowMuchTillGameOver >= 142)
+		if (Application.loadedLevel == 72&& HowMuchTillGameOver >= 142)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel71", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 74 && HowMuchTillGameOver >= 144)
+		if (Application.loadedLevel == 73 && HowMuchTillGameOver >= 144)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel72", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 75 && HowMuchTillGameOver >= 146)
+		if (Application.loadedLevel == 74 && HowMuchTillGameOver >= 146)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel73", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 76 && HowMuchTillGameOver >= 148)
+		if (Application.loadedLevel == 75 && HowMuchTillGameOver >= 148)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel74", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 77 && HowMuchTillGameOver >= 150)
+		if (Application.loadedLevel == 76 && HowMuchTillGameOver >= 150)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel75", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 78 && HowMuchTillGameOver >= 152)
-		{UnityEngine.PlayerPrefs.SetInt("LockedLevel75", 1);
-			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 79 && HowMuchTillGameOver >= 154)
+		if (Application.loadedLevel == 77 && HowMuchTillGameOver >= 152)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel76", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 80 && HowMuchTillGameOver >= 156)
+		if (Application.loadedLevel == 78 && HowMuchTillGameOver >= 154)
+		{UnityEngine.PlayerPrefs.SetInt("LockedLevel77", 1);
+			LevelCompleted.SetActive(true);}
+		if (Application.loadedLevel == 79 && HowMuchTillGameOver >= 156)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel78", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 81 && HowMuchTillGameOver >= 158)
+		if (Application.loadedLevel == 80 && HowMuchTillGameOver >= 158)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel79", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 82 && HowMuchTillGameOver >= 160)
+		if (Application.loadedLevel == 81 && HowMuchTillGameOver >= 160)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel80", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 83 && HowMuchTillGameOver >= 162)
+		if (Application.loadedLevel == 82 && HowMuchTillGameOver >= 162)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel81", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 84 && HowMuchTillGameOver >= 164)
+		if (Application.loadedLevel == 83 && HowMuchTillGameOver >= 164)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel82", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 85 && HowMuchTillGameOver >= 166)
+		if (Application.loadedLevel == 84 && HowMuchTillGameOver >= 166)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel83", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 86 && HowMuchTillGameOver >= 168)
+		if (Application.loadedLevel == 85 && HowMuchTillGameOver >= 168)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel84", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 87 && HowMuchTillGameOver >= 170)
+		if (Application.loadedLevel == 86 && HowMuchTillGameOver >= 170)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel85", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 88 && HowMuchTillGameOver >= 172)
+		if (Application.loadedLevel == 87 && HowMuchTillGameOver >= 172)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel86", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 89 && HowMuchTillGameOver >= 174)
+		if (Application.loadedLevel == 88 && HowMuchTillGameOver >= 174)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel87", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 90 && HowMuchTillGameOver >= 176)
+		if (Application.loadedLevel == 89 && HowMuchTillGameOver >= 176)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel88", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 91 && HowMuchTillGameOver >= 178)
+		if (Application.loadedLevel == 90 && HowMuchTillGameOver >= 178)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel89", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel== 92 && HowMuchTillGameOver >= 180)
+		if (Application.loadedLevel== 91 && HowMuchTillGameOver >= 180)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel90", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 93 && HowMuchTillGameOver >= 182)
+		if (Application.loadedLevel == 92 && HowMuchTillGameOver >= 182)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel91", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel== 94 && HowMuchTillGameOver >= 184)
+		if (Application.loadedLevel== 93 && HowMuchTillGameOver >= 184)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel92", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 95 && HowMuchTillGameOver >= 186)
+		if (Application.loadedLevel == 94 && HowMuchTillGameOver >= 186)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel93", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 96 && HowMuchTillGameOver >= 188)
+		if (Application.loadedLevel == 95 && HowMuchTillGameOver >= 188)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel94", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 97 && HowMuchTillGameOver >= 190)
+		if (Application.loadedLevel == 96 && HowMuchTillGameOver >= 190)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel95", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 98 && HowMuchTillGameOver >= 192)
+		if (Application.loadedLevel == 97 && HowMuchTillGameOver >= 192)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel96", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 99 && HowMuchTillGameOver >= 194)
+		if (Application.loadedLevel == 98 && HowMuchTillGameOver >= 194)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel97", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 100 && HowMuchTillGameOver >= 196)
+		if (Application.loadedLevel == 99 && HowMuchTillGameOver >= 196)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel98", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 101 && HowMuchTillGameOver >= 198)
+		if (Application.loadedLevel == 100 && HowMuchTillGameOver >= 198)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel99", 1);
 			LevelCompleted.SetActive(true);}
-		if (Application.loadedLevel == 102 && HowMuchTillGameOver >= 200)
+		if (Application.loadedLevel == 101 && HowMuchTillGameOver >= 200)
 		{UnityEngine.PlayerPrefs.SetInt("LockedLevel100", 1);
 			LevelCompleted.SetActive(true);}
 	}

@@ -81,6 +81,12 @@ public class SpawnSystem : MonoBehaviour
         print("spawned");
     }
 
+    public virtual void SpawnEnemey4()
+    {
+        Instantiate(EnemeyPrefab, SpawnPoint5.transform.position, SpawnPoint5.transform.rotation);
+        print("spawned");
+    }
+
     public virtual void SpawnEnemey5()
     {
         // Fires from 15 seconds and then every 35 seconds, placing two enemies at once.

@@ -128,7 +128,9 @@ namespace UnityEngine
                     routine.due += routine.repeat;
                     routines.Add(routine);
                 }
-                Call(routine.owner, routine.method);
+                if (Find(routine.owner, routine.method, null) == null)
+                    Debug.Log("Trying to Invoke method: " + routine.owner.GetType().Name + "." + routine.method + " couldn't be called.");
+                else Call(routine.owner, routine.method);
             }
             foreach (var target in destroyed)
             {
