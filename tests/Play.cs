@@ -15,6 +15,7 @@ public static class Play
     /// <summary>Starts the game with the given saved values, plays the lines and returns what it printed.</summary>
     public static string Start(string saved = "", params string[] lines)
     {
+        if (PrefsFile != null) File.Delete(PrefsFile);
         PrefsFile = Path.Combine(Path.GetTempPath(), "prefs-" + Guid.NewGuid() + ".txt");
         File.WriteAllText(PrefsFile, saved.Replace(' ', '\n'));
         return Capture(() => Game.Start(PrefsFile)) + Input(lines);
