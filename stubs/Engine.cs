@@ -53,7 +53,7 @@ namespace UnityEngine
         public static List<GameObject> SceneObjects() => objects.Where(o => !o.prefab).ToList();
 
         /// <summary>The active objects of the loaded scene.</summary>
-        public static List<GameObject> Live() => SceneObjects().Where(o => o.activeSelf).ToList();
+        public static List<GameObject> Live() => objects.Where(o => o.activeSelf && !o.prefab).ToList();
 
         /// <summary>Takes the object out of the running scene: it is only there to be copied.</summary>
         public static GameObject Prefab(GameObject gameObject)
@@ -128,9 +128,10 @@ namespace UnityEngine
                     routine.due += routine.repeat;
                     routines.Add(routine);
                 }
-                if (Find(routine.owner, routine.method, null) == null)
+                var info = Find(routine.owner, routine.method, null);
+                if (info == null)
                     Debug.Log("Trying to Invoke method: " + routine.owner.GetType().Name + "." + routine.method + " couldn't be called.");
-                else Call(routine.owner, routine.method);
+                else Invoke(routine.owner, info, null);
             }
             foreach (var target in destroyed)
             {
