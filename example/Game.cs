@@ -62,6 +62,10 @@ public static class Game
                 var numbers = words.Skip(1).Select(Number).ToArray();
                 Engine.Touch(Enumerable.Range(0, count / 2).Select(i => new Vector2(numbers[2 * i], numbers[2 * i + 1])).ToArray());
                 return true;
+            case "hide" when count == 1:
+                Named(words[1])?.SetActive(false);
+                Engine.Step();
+                return true;
             case "hit" when count == 2:
                 GameObject a = Named(words[1]), b = Named(words[2]);
                 if (a != null && b != null) Engine.Collide(a, b);

@@ -64,10 +64,17 @@ public class ShopTests
     [Fact]
     public void ExitWeaponsDisarmsSoALaterConfirmBuysNothing()
     {
-        Play.Scene("ShopScreen", "Coins=10000", "click ShopEngine GunNumber1BuyText", "click ShopEngine ExitWeapons",
+        Play.Scene("ShopScreen", "Coins=15000", "click ShopEngine GunNumber1BuyText", "click ShopEngine ExitWeapons",
             "click ShopEngine WhatWeaponBuy");
-        Assert.Equal(10000, PlayerPrefs.GetInt("Coins"));
+        Assert.Equal(15000, PlayerPrefs.GetInt("Coins"));
         Assert.Equal(0, PlayerPrefs.GetInt("BOUGHTGunNumber1"));
+
+        Play.Input("hide AreYouSure", "click ShopEngine GunNumber2BuyText");
+        Assert.True(Play.Active("NoMoney"));
+        Assert.False(Play.Active("AreYouSure"));
+        Play.Input("click ShopEngine WhatWeaponBuy");
+        Assert.Equal(15000, PlayerPrefs.GetInt("Coins"));
+        Assert.Equal(0, PlayerPrefs.GetInt("BOUGHTGunNumber2"));
     }
 
     [Fact]
