@@ -60,13 +60,14 @@ public class Scripts : UnityEngine.MonoBehaviour
 
     /// <summary>
     /// CurrentAmmoBox is whatever Update found last, the first object tagged "AmmoBox" or null. The
-    /// message goes only to that one box, and only at exactly 0 rounds.
+    /// message goes only to that one box, and only at exactly 0 rounds; with no box it goes nowhere.
     /// </summary>
     public virtual void CheckAmmo()
     {
         if (BulletsAmount == 0)
         {
-            CurrentAmmoBox.SendMessage("DestroyedItSomeHow");
+            if (CurrentAmmoBox != null)
+                CurrentAmmoBox.SendMessage("DestroyedItSomeHow");
             UnityEngine.MonoBehaviour.print("test");
         }
     }

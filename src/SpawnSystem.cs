@@ -49,9 +49,11 @@ public class SpawnSystem : MonoBehaviour
 
     public virtual void Start()
     {
-        // Clears Easy on entering the scene. Medium and Hard are not reset here, so values left
-        // over from an earlier run stay stored.
+        // Clears the difficulty flags on entering the scene, so values left over from an earlier
+        // run do not carry over; Update sets Easy again on the next frame.
         PlayerPrefs.SetInt("Easy", 0);
+        PlayerPrefs.SetInt("Medium", 0);
+        PlayerPrefs.SetInt("Hard", 0);
         print("EveryTime");
         // The arguments are the first delay and the repeat interval in seconds. For example, this
         // call spawns at 2, 14, 26 seconds, and so on.

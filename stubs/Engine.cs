@@ -139,6 +139,7 @@ namespace UnityEngine
                 if (target is GameObject) objects.Remove(gameObject);
                 else gameObject.components.Remove((Component)target);
                 routines.RemoveAll(r => r.owner.gameObject == gameObject && (target == gameObject || target == r.owner));
+                target.destroyed = true;
             }
             destroyed.Clear();
             if (pendingLoad >= 0)

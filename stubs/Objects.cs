@@ -1,6 +1,7 @@
 // Stand-in for Unity's object model (UnityEngine.Object, GameObject, Component, Transform,
 // MonoBehaviour): named, tagged objects with an active flag, a transform and components, found by
-// name or tag, copied by Instantiate and removed by Destroy at the end of the frame.
+// name or tag, copied by Instantiate and removed by Destroy at the end of the frame, after which they
+// compare equal to null.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -11,6 +12,17 @@ namespace UnityEngine
     public class Object
     {
         public string name { get; set; }
+
+        /// <summary>Set once Destroy has taken effect; as in Unity, such an object then compares equal to null.</summary>
+        internal bool destroyed;
+
+        public static bool operator ==(Object a, Object b) => ReferenceEquals(a, b) || (a?.destroyed ?? true) && (b?.destroyed ?? true);
+
+        public static bool operator !=(Object a, Object b) => !(a == b);
+
+        public override bool Equals(object other) => base.Equals(other);
+
+        public override int GetHashCode() => base.GetHashCode();
 
         public static T Instantiate<T>(T original, Vector3 position, Quaternion rotation) where T : Object
         {
