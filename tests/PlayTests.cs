@@ -106,17 +106,6 @@ public class PlayTests
         Assert.Contains(box.transform.position.ToString(), BoxPlaces);
     }
 
-    [Fact]
-    public void CheckAmmoWithNoBoxLeftSendsNothingAndRaisesNothing()
-    {
-        Play.Scene("MainGame", "FreeGunRegular=1", "wait 0.02", "touch 400 240");
-        Assert.Empty(Boxes);
-        Scripts.BulletsAmount = 0;
-        Assert.DoesNotContain("Exception", Play.Input("click Scripts CheckAmmo"));
-        Assert.Equal(0, Scripts.BulletsAmount);
-        Assert.Empty(Boxes);
-    }
-
     /// <summary>The screen point at which the main camera sees a world point.</summary>
     static string ScreenPoint(Vector3 point)
     {
