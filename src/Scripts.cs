@@ -55,7 +55,7 @@ public class Scripts : UnityEngine.MonoBehaviour
     public int NumberOfAmmoSpawn = 1;
     public UnityEngine.GameObject CurrentAmmoBox;
 
-    private UnityEngine.GameObject m;
+    private UnityEngine.GameObject scriptsObject;
     public UnityEngine.Vector3 aPosition = new UnityEngine.Vector3(-5.31f, 0.92f, 30.86f);
 
     /// <summary>
@@ -199,7 +199,7 @@ public class Scripts : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void Start()
     {
-        m = UnityEngine.GameObject.FindGameObjectWithTag("Scripts");
+        scriptsObject = UnityEngine.GameObject.FindGameObjectWithTag("Scripts");
         BulletsAmount = 24;
         // This first box is placed at a fixed position and ignores the NumberOfAmmoSpawn gate, so
         // the count stays at 1 and one random box can still spawn later.
@@ -208,10 +208,9 @@ public class Scripts : UnityEngine.MonoBehaviour
         if (UnityEngine.PlayerPrefs.GetInt("FreeGunRegular") == 1)
         {
             FirstRegularFreeGun.SetActive(true);
-            int FreeGunFindPlayer = 23;
             UnityEngine.Vector3 position = playerCollider.transform.position;
             // Only z is changed, to 23. x and y keep their current values.
-            position.z = FreeGunFindPlayer;
+            position.z = 23;
             playerCollider.transform.position = position;
 
         }
@@ -222,9 +221,8 @@ public class Scripts : UnityEngine.MonoBehaviour
             // playerCollider2 to playerCollider4 are replaced with the scene object named "Player"
             // here. GameOverFunction later turns off the collider on whatever these fields hold.
             playerCollider2 = UnityEngine.GameObject.Find("Player");
-            int FreeGunFindPlayer = 23;
             UnityEngine.Vector3 position = playerCollider2.transform.position;
-            position.z = FreeGunFindPlayer;
+            position.z = 23;
             playerCollider2.transform.position = position;
         }
 
@@ -233,9 +231,8 @@ public class Scripts : UnityEngine.MonoBehaviour
         {
             Weapon3BuyGun.SetActive(true);
             playerCollider3 = UnityEngine.GameObject.Find("Player");
-            int FreeGunFindPlayer = 23;
             UnityEngine.Vector3 position = playerCollider3.transform.position;
-            position.z = FreeGunFindPlayer;
+            position.z = 23;
             playerCollider3.transform.position = position;
         }
 
@@ -243,9 +240,8 @@ public class Scripts : UnityEngine.MonoBehaviour
         {
             Weapon4BuyGun.SetActive(true);
             playerCollider4 = UnityEngine.GameObject.Find("Player");
-            int FreeGunFindPlayer = 23;
             UnityEngine.Vector3 position = playerCollider4.transform.position;
-            position.z = FreeGunFindPlayer;
+            position.z = 23;
             playerCollider4.transform.position = position;
         }
 
@@ -264,13 +260,12 @@ public class Scripts : UnityEngine.MonoBehaviour
     // Update is called once per frame
     public virtual void Update()
     {
-        bool returnValue = true;
         // Looked up every frame, so CurrentAmmoBox tracks the newest box after the old one is gone
         // and is null while no box exists.
         CurrentAmmoBox = UnityEngine.GameObject.FindGameObjectWithTag("AmmoBox");
         // BulletText is found by name every frame. A scene without an object of that name throws
         // here on each Update.
-        BulletsAmountText = ((UnityEngine.UI.Text)UnityEngine.GameObject.Find("BulletText").GetComponent(typeof(UnityEngine.UI.Text)));
+        BulletsAmountText = UnityEngine.GameObject.Find("BulletText").GetComponent<UnityEngine.UI.Text>();
         // Adding to an empty string turns the int into its display text, e.g. 24 becomes "24".
         BulletsAmountText.text = Boo.Lang.Runtime.RuntimeServices.op_Addition(string.Empty, BulletsAmount);
 
@@ -286,7 +281,7 @@ public class Scripts : UnityEngine.MonoBehaviour
 
         // GameOver.active is the legacy self-active flag, so this block runs while the game-over
         // screen object itself is switched on.
-        if (GameOver.active == returnValue)
+        if (GameOver.active)
         {
 
 
