@@ -74,9 +74,6 @@ public class ShopEngine : MonoBehaviour {
     public virtual void GunNumber1BuyText() {
         
         
-        var tst = true;
-        
-        
         // Coins above 9,999 means at least the 10,000 price: 10,000 shows the confirmation, 9,999
         // shows NoMoney.
         if(PlayerPrefs.GetInt("Coins") > (9999)){
@@ -92,7 +89,7 @@ public class ShopEngine : MonoBehaviour {
         
         // Arms gun 1 only while the confirmation panel is active; WhatWeaponBuy reads this flag on
         // confirm.
-        if((AreYouSure.active==tst)){
+        if(AreYouSure.active){
             
             
             BuyWeapon1Boolean = true;
@@ -102,9 +99,6 @@ public class ShopEngine : MonoBehaviour {
     }
     
     public virtual void GunNumber2BuyText() {
-        
-        
-        var tst = true;
         
         // Price 30,000: 29,999 coins shows NoMoney, 30,000 shows the confirmation.
         if(PlayerPrefs.GetInt("Coins") > (29999)){
@@ -116,7 +110,7 @@ public class ShopEngine : MonoBehaviour {
             NoMoney.SetActive(true);
         }
          
-        if((AreYouSure.active==tst)==true){
+        if(AreYouSure.active){
             
             
             BuyWeapon2Boolean = true;
@@ -127,9 +121,6 @@ public class ShopEngine : MonoBehaviour {
     }
     
     public virtual void GunNumber3BuyText() {
-        
-        
-        var tst = true;
         
         // Gun 3 costs 20,000, less than gun 2, so the threshold here is 19,999.
         if(PlayerPrefs.GetInt("Coins") > (19999)){
@@ -143,7 +134,7 @@ public class ShopEngine : MonoBehaviour {
         
         
         
-        if((AreYouSure.active==tst)==true){
+        if(AreYouSure.active){
             
             
             BuyWeapon3Boolean = true;
@@ -175,23 +166,21 @@ public class ShopEngine : MonoBehaviour {
     /// </summary>
     public virtual void WhatWeaponBuy() {
         
-        var tst = true;
-        
-        if((BuyWeapon1Boolean==tst)==true){
+        if(BuyWeapon1Boolean){
         //buy weapon1
             
             BuyGun1();
         }
         
         
-        if((BuyWeapon2Boolean == tst)==true){
+        if(BuyWeapon2Boolean){
             
             //buy weapon2
             
             BuyGun2();
         }
         
-        if((BuyWeapon3Boolean == tst)==true){
+        if(BuyWeapon3Boolean){
         //buy weapon3
             
             BuyGun3();
@@ -253,9 +242,7 @@ public class ShopEngine : MonoBehaviour {
             
             
       
-        var sttt = string.Empty;
-        
-        CashAmount.text = (sttt + PlayerPrefs.GetInt("Coins"));
+        CashAmount.text = string.Empty + PlayerPrefs.GetInt("Coins");
         
         
         
