@@ -136,7 +136,7 @@ public partial class MenuScripts : MonoBehaviour
             {
                 PlayerPrefs.SetInt("WithoutGunSound", 0);
                 CheckMarkSound.SetActive(true);
-                ((Toggle)(GunSound.GetComponent(typeof(Toggle)))).isOn = true;
+                GunSound.GetComponent<Toggle>().isOn = true;
             }
             // Separate ifs rather than else-if. Only one of 0 and 2 can match per frame, so the
             // order of these checks does not matter.
@@ -144,7 +144,7 @@ public partial class MenuScripts : MonoBehaviour
             {
                 PlayerPrefs.SetInt("WithoutGunSound", 2);
                 CheckMarkSound.SetActive(false);
-                ((Toggle)(GunSound.GetComponent(typeof(Toggle)))).isOn = false;
+                GunSound.GetComponent<Toggle>().isOn = false;
             }
             // OnlyGunSound uses 1 and 2 as its two states. A missing key reads as 0, which matches
             // neither branch, so until a toggle writes it, the music toggle, checkmark and volume
@@ -152,14 +152,14 @@ public partial class MenuScripts : MonoBehaviour
             if (PlayerPrefs.GetInt("OnlyGunSound") == 1)
             {
                 CheckMarkMUSIC.SetActive(true);
-                ((Toggle)(Music.GetComponent(typeof(Toggle)))).isOn = true;
+                Music.GetComponent<Toggle>().isOn = true;
                 // 0.471 is the volume used whenever music is audible; keep it equal to the value
                 // in TurnOffMusicOnly.
                 BGMUSIC.GetComponent<AudioSource>().volume = 0.471f;
             }
             if (PlayerPrefs.GetInt("OnlyGunSound") == 2)
             {
-                ((Toggle)(Music.GetComponent(typeof(Toggle)))).isOn = false;
+                Music.GetComponent<Toggle>().isOn = false;
                 BGMUSIC.GetComponent<AudioSource>().volume = 0;
                 CheckMarkMUSIC.SetActive(false);
             }
@@ -186,17 +186,16 @@ public partial class MenuScripts : MonoBehaviour
     /// </summary>
     public virtual void TurnOffMusicOnly()
     {
-        var p = true;
         // Toggle on stores 1 and sets volume 0.471 here; Update then applies the branch for 1 on the
         // following frames.
-        if (((Toggle)(Music.GetComponent(typeof(Toggle)))).isOn == p)
+        if (Music.GetComponent<Toggle>().isOn)
         {
             BGMUSIC.GetComponent<AudioSource>().volume = 0.471f;
             PlayerPrefs.SetInt("OnlyGunSound", 1);
             print("MusicOn");
         }
         // The two checks are exact opposites, so exactly one branch runs per call.
-        if (true != ((Toggle)(Music.GetComponent(typeof(Toggle)))).isOn)
+        if (!Music.GetComponent<Toggle>().isOn)
         {
             // Toggle off stores 2 and sets volume 0 here; Update then applies the branch for 2
             // on the following frames.
@@ -212,14 +211,13 @@ public partial class MenuScripts : MonoBehaviour
     /// </summary>
     public virtual void TurnOffSOUNDOnly()
     {
-        var p = true;
         // On saves 0, off saves 2, matching the values Update reads for WithoutGunSound.
-        if (((Toggle)(GunSound.GetComponent(typeof(Toggle)))).isOn == p)
+        if (GunSound.GetComponent<Toggle>().isOn)
         {
             PlayerPrefs.SetInt("WithoutGunSound", 0);
             print("GunSoundon");
         }
-        if (true != ((Toggle)(GunSound.GetComponent(typeof(Toggle)))).isOn)
+        if (!GunSound.GetComponent<Toggle>().isOn)
         {
             PlayerPrefs.SetInt("WithoutGunSound", 2);
             print("GunSoundOFF");
@@ -367,7 +365,7 @@ public partial class MenuScripts : MonoBehaviour
 
     /// <summary>
     /// CheckMarkMUSIC, CheckMarkSound, Music and GunSound are assigned in the inspector. Music and
-    /// GunSound must carry a Toggle component, or the casts in Update and the toggle handlers fail.
+    /// GunSound must carry a Toggle component, or Update and the toggle handlers fail.
     /// </summary>
     public GameObject CheckMarkMUSIC;
 
