@@ -31,7 +31,7 @@ public class PlayAnimOnTimeScale : MonoBehaviour {
 	}
 
 	public virtual void changeSprite () {
-		((SpriteRenderer)((Component)this).GetComponent(typeof(SpriteRenderer))).sprite = newSprites[index];
+		GetComponent<SpriteRenderer>().sprite = newSprites[index];
 		// The frame advances only after more than animationSpeed seconds have passed since the
 		// last advance. Because the sprite is assigned before index changes, the new frame is
 		// shown on the next Update.
@@ -39,7 +39,7 @@ public class PlayAnimOnTimeScale : MonoBehaviour {
 			index++;
 			// Wraps index back to 0 after the last sprite. An empty newSprites array fails before
 			// this point, on the indexing above.
-			index %= ((System.Array)newSprites).Length;
+			index %= newSprites.Length;
 			// The timer restarts from the current time rather than from lastTime + animationSpeed,
 			// so slow frames push the schedule later instead of catching up.
 			lastTime = Time.time;
